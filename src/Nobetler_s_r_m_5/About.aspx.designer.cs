@@ -1,0 +1,7 @@
+namespace Hesaplamalar
+{
+    
+    
+    public partial class About {
+    }
+}

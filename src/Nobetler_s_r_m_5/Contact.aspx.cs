@@ -1,0 +1,11 @@
+using System;
+
+namespace Hesaplamalar
+{
+    public partial class Contact : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

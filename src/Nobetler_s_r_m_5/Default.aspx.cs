@@ -1,0 +1,15 @@
+using System;
+
+namespace Hesaplamalar
+{
+    public partial class _Default : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+
+
+        }
+
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Web.UI.HtmlControls;
+
+namespace Hesaplamalar
+{
+    public partial class Site_Mobile : System.Web.UI.MasterPage
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
