@@ -22,6 +22,7 @@ namespace Microsoft.AspNet.FriendlyUrls
         {
             routes.Add("AspNet.FriendlyUrls.SwitchView", new Route("__FriendlyUrls_SwitchView/{newView}/{setPreference}", new SwitchViewHandler()));
             routes.Add(new FriendlyUrlRoute());
+            routes.RouteExistingFiles = true; // else the host's own Default.aspx for a folder's URL passes the routes by
         }
     }
 
@@ -46,7 +47,8 @@ namespace Microsoft.AspNet.FriendlyUrls
     {
         public override RouteData GetRouteData(HttpContextBase context)
         {
-            string path = context.Request.AppRelativeCurrentExecutionFilePath;
+            // The raw URL, as asked for: the host has already turned a folder's URL into its Default.aspx.
+            string path = VirtualPathUtility.ToAppRelative(HttpUtility.UrlDecode(context.Request.RawUrl.Split('?')[0]));
             if (path.EndsWith("/")) path += "Default";
             if (Path.HasExtension(path) || !File.Exists(context.Server.MapPath(path + ".aspx")))
                 return null;

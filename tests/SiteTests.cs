@@ -37,15 +37,18 @@ public class SiteTests(Site site) : IClassFixture<Site>
     [Fact]
     public async Task ViewSwitcherSwitchesToMobileAndBack()
     {
-        using var client = site.NewClient();
-        string html = await client.GetStringAsync("/About");
-        html = await client.GetStringAsync(SwitchLink(html, "Mobile"));
-        Assert.Contains("name=\"viewport\"", html);
-        Assert.Contains("<h2>Hakkında</h2>", html);
-        html = await client.GetStringAsync(SwitchLink(html, "Desktop"));
-        Assert.DoesNotContain("viewport", html);
-        Assert.Contains("<footer>", html);
-        Assert.Contains("<h2>Hakkında</h2>", html);
+        foreach (var (url, heading) in new[] { ("/About", "<h2>Hakkında</h2>"), ("/", "<h2>Hesaplamalar</h2>") })
+        {
+            using var client = site.NewClient();
+            string html = await client.GetStringAsync(url);
+            html = await client.GetStringAsync(SwitchLink(html, "Mobile"));
+            Assert.Contains("name=\"viewport\"", html);
+            Assert.Contains(heading, html);
+            html = await client.GetStringAsync(SwitchLink(html, "Desktop"));
+            Assert.DoesNotContain("viewport", html);
+            Assert.Contains("<footer>", html);
+            Assert.Contains(heading, html);
+        }
     }
 
     static string SwitchLink(string html, string view) =>
