@@ -23,37 +23,37 @@ namespace Hesaplamalar
                 {
                     gross = 65.0526 * amount;
                     deduction = gross * 0.00759;
-                    Label1.Text = ((gross - deduction)).ToString();
+                    Label1.Text = (gross - deduction).ToString();
                 }
                 else if (RadioButtonList1.SelectedIndex == 1)
                 {
                     gross = 58.54734 * amount;
                     deduction = gross * 0.00759;
-                    Label1.Text = ((gross - deduction)).ToString();
+                    Label1.Text = (gross - deduction).ToString();
                 }
                 else if (RadioButtonList1.SelectedIndex == 2)
                 {
                     gross = 52.04208 * amount;
                     deduction = gross * 0.00759;
-                    Label1.Text = ((gross - deduction)).ToString();
+                    Label1.Text = (gross - deduction).ToString();
                 }
                 else if (RadioButtonList1.SelectedIndex == 3)
                 {
                     gross = 39.03156 * amount;
                     deduction = gross * 0.00759;
-                    Label1.Text = ((gross - deduction)).ToString();
+                    Label1.Text = (gross - deduction).ToString();
                 }
                 else if (RadioButtonList1.SelectedIndex == 4)
                 {
                     gross = 32.5263 * amount;
                     deduction = gross * 0.00759;
-                    Label1.Text = ((gross - deduction)).ToString();
+                    Label1.Text = (gross - deduction).ToString();
                 }
                 else if (RadioButtonList1.SelectedIndex == 5)
                 {
                     gross = 23.85262 * amount;
                     deduction = gross * 0.00759;
-                    Label1.Text = ((gross - deduction)).ToString();
+                    Label1.Text = (gross - deduction).ToString();
                 }
                 else
                 {
